@@ -32,7 +32,9 @@ public class Tests
 	[Fact]
 	public void CancelHandler()
 	{
-		new CancelEventHandler((sender, e) => Assert.True(e.Cancel))(this, new CancelEventArgs(true));
+		CancelEventArgs args = new CancelEventArgs(false);
+		new CancelEventHandler((sender, e) => e.Cancel = true)(this, args);
+		Assert.True(args.Cancel);
 	}
 
 	[Fact]

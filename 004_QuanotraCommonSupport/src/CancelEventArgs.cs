@@ -7,7 +7,7 @@ namespace Quanotra.Common.Support
 	public class CancelEventArgs : System.EventArgs
 	{
 		/// <summary>
-		/// The cancel value is fixed at construction; handlers can read it but never change it.
+		/// The cancel value is set at construction; handlers may change it to cancel.
 		/// </summary>
 		public CancelEventArgs(bool cancel)
 		{
@@ -20,6 +20,10 @@ namespace Quanotra.Common.Support
 			get
 			{
 				return this.cancel;
+			}
+			set
+			{
+				this.cancel = value;
 			}
 		}
 		
